@@ -8,6 +8,8 @@ namespace cylevex.Asexual_And_Aromantic_Pride_Pack
     [BepInPlugin(PluginInfo.PLUGIN_GUID, PluginInfo.PLUGIN_NAME, PluginInfo.PLUGIN_VERSION)]
     public partial class Asexual_And_Aromantic_Pride_PackPlugin : BaseUnityPlugin
     {
+        private static readonly string BasePath;
+
         private void Awake()
         {
             LoadAssets();
